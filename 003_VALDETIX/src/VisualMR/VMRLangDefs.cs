@@ -131,7 +131,12 @@ BrowseArists_SongsHeadline,BrowseAlbums_SongsHeadline,BrowseComposers_SongsHeadl
 					errItems += i + ",";
 				}
 			if (errItems != null)
+			{
+				// Drop the incomplete table, so IsSetup stays false and reads throw instead of
+				// returning null.
+				_AllVMRStrings = null;
 				throw new System.ApplicationException("Language-String initialisation error: not all Strings are setup\n\nError at " + errItems);
+			}
         }
 
         public static string Get(VMRStr id)
