@@ -349,8 +349,8 @@ namespace VALDETIX.VisualMR
             allStrings[SONG_FAILED_PLAY] = "An error occurred while playing the selected song.";
             allStrings[SONG_FAILED_MOVE] = "An error occurred while moving a song.";
             allStrings[SONG_FAILED_REMOVE] = "An error occurred while removing the selected song.";
-            allStrings[SONG_PQ_BUG_INSERT_REMOVE] = "Because of a bug in the current SoundBridge firmeware removing a song that is located before the currently playing song is not supported.\n'Stop' (not 'Pause') playback if needed.";
-            allStrings[SONG_PQ_BUG_REMOVE] = "Because of a bug in the current SoundBridge firmeware inserting a song that is located before the currently playing song is not supported.\n'Stop' (not 'Pause') playback if needed.";
+            allStrings[SONG_PQ_BUG_REMOVE] = "Because of a bug in the current SoundBridge firmeware removing a song that is located before the currently playing song is not supported.\n'Stop' (not 'Pause') playback if needed.";
+            allStrings[SONG_PQ_BUG_INSERT_REMOVE] = "Because of a bug in the current SoundBridge firmeware inserting a song that is located before the currently playing song is not supported.\n'Stop' (not 'Pause') playback if needed.";
             allStrings[SONG_PQ_FAILED_REMOVE] = "An error occurred while clearing the song queue.";
             allStrings[SONG_NO_LIST] = "No songs found";
 

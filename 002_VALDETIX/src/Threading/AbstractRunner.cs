@@ -98,10 +98,12 @@ namespace VALDETIX.Threading
 		private void OnRunnerEvent(RunnerEventArgs e)
 		{
 			// Handlers run on the thread that called Run, inside DoRun's call to ReportStatus or
-			// at the end of Run.
-			if(runnerEventHandler != null)
+			// at the end of Run. The field is read once, so a handler removed meanwhile cannot leave
+			// a null delegate to invoke.
+			RunnerEventHandler handler = runnerEventHandler;
+			if(handler != null)
 			{
-				runnerEventHandler(this, e);
+				handler(this, e);
 			}
 		}
 
