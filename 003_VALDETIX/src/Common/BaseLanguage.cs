@@ -3,8 +3,6 @@ using System.Reflection;
 
 namespace VALDETIX.Common
 {
-// === BaseLanguage ===
-
     public abstract class BaseLanguage
     {
         #region Strings
