@@ -20,7 +20,7 @@ namespace VALDETIX.VisualMR
         {
             allStrings[(int)BaseStringsEnum.OK] = "OK";
             allStrings[(int)BaseStringsEnum.Cancel] = "Abbrechen";
-            allStrings[(int)BaseStringsEnum.CancelIsRunning] = "Abbrechen läuft ... bitte warten";
+            allStrings[(int)BaseStringsEnum.Thread_CanceledByUser] = "Abbrechen läuft ... bitte warten";
         }
 
         /// <summary>
@@ -30,57 +30,57 @@ namespace VALDETIX.VisualMR
         /// </summary>
         protected override void FillRCPStrings(string[] allStrings)
         {
-            allStrings[(int)RCPStringsEnum.RCPConnectionLost] = "Die Verbindung zur SoundBridge wurde unterbrochen.";
+            allStrings[(int)RCPStringsEnum.ClientErr_ConnectionLost] = "Die Verbindung zur SoundBridge wurde unterbrochen.";
             // Placeholder {0} takes the required firmware version and {1} the version found, so
             // callers must pass them in that order; with a required 3 and a found 2 the text reads
             // "Firmware-Version 3 oder neuer (vorgefundene Firmware-Version is V2)".
-            allStrings[(int)RCPStringsEnum.RCPVerifyWrongVersion] = "Diese Version von VisualMR benötigt eine SoundBridge mit Firmware-Version {0} oder neuer (vorgefundene Firmware-Version is V{1}).\nBitte besuchen Sie www.vmr-support.example für mehr Informationen zu unterstützten Firmware-Versionen!";
+            allStrings[(int)RCPStringsEnum.ClientErr_VersionToLow] = "Diese Version von VisualMR benötigt eine SoundBridge mit Firmware-Version {0} oder neuer (vorgefundene Firmware-Version is V{1}).\nBitte besuchen Sie www.vmr-support.example für mehr Informationen zu unterstützten Firmware-Versionen!";
             // Here the placeholders are used the other way round from the message above: {1} is
             // the version the program is built for and {0} is the version on the device. The text
             // asks for this message to be closed before work goes on.
-            allStrings[(int)RCPStringsEnum.RCPVerifyOldFirmwareVersion] = "Diese Version von VisualMR ist optimiert für Firmware-Version V{1} aber die SoundBridge hat Version {0}.\n\nBitte besuchen Sie www.vmr-support.example um die korrekte VisualMR-Version für Ihre SoundBridge herunterzuladen um mögliche Probleme zu vermeiden.\n\nVisualMR wird nach dem Schließen dieser Meldung VERSUCHEN mit der SoundBridge zu arbeiten!";
-            allStrings[(int)RCPStringsEnum.RCPButtonBackward] = "zurück";
-            allStrings[(int)RCPStringsEnum.RCPButtonForward] = "vor";
-            allStrings[(int)RCPStringsEnum.RCPPlayStatusPaused] = "Pause";
-            allStrings[(int)RCPStringsEnum.RCPPlayStatusPlaying] = "Wiedergabe";
-            allStrings[(int)RCPStringsEnum.RCPPlayStatusStopped] = "Angehalten";
-            allStrings[(int)RCPStringsEnum.RCPPlayStatusBuffering] = "Puffern";
-            allStrings[(int)RCPStringsEnum.RCPPlayStatusResume] = "Resume";
-            allStrings[(int)RCPStringsEnum.RCPPlayStatusNotConnected] = "Getrennt";
-            allStrings[(int)RCPStringsEnum.RCPPlayStatusStandby] = "Standby";
-            allStrings[(int)RCPStringsEnum.RCPTrackNr] = "Titelnr.";
-            allStrings[(int)RCPStringsEnum.RCPDiscNr] = "Disk";
+            allStrings[(int)RCPStringsEnum.ClientErr_VersionToNew] = "Diese Version von VisualMR ist optimiert für Firmware-Version V{1} aber die SoundBridge hat Version {0}.\n\nBitte besuchen Sie www.vmr-support.example um die korrekte VisualMR-Version für Ihre SoundBridge herunterzuladen um mögliche Probleme zu vermeiden.\n\nVisualMR wird nach dem Schließen dieser Meldung VERSUCHEN mit der SoundBridge zu arbeiten!";
+            allStrings[(int)RCPStringsEnum.PrevTS] = "zurück";
+            allStrings[(int)RCPStringsEnum.NextTS] = "vor";
+            allStrings[(int)RCPStringsEnum.PausedTS] = "Pause";
+            allStrings[(int)RCPStringsEnum.PlayingTS] = "Wiedergabe";
+            allStrings[(int)RCPStringsEnum.StoppedTS] = "Angehalten";
+            allStrings[(int)RCPStringsEnum.BufferingTS] = "Puffern";
+            allStrings[(int)RCPStringsEnum.ResumingTS] = "Resume";
+            allStrings[(int)RCPStringsEnum.DisconnectedTS] = "Getrennt";
+            allStrings[(int)RCPStringsEnum.StandbyTS] = "Standby";
+            allStrings[(int)RCPStringsEnum.Track] = "Titelnr.";
+            allStrings[(int)RCPStringsEnum.Disc] = "Disk";
             // With {0} as the track and {1} as the disc count, arguments 3 and 12 give "3 von 12".
-            allStrings[(int)RCPStringsEnum.RCPTrackNrAndOfDisc] = "{0} von {1}";
-            allStrings[(int)RCPStringsEnum.RCPGenre] = "Genre";
+            allStrings[(int)RCPStringsEnum.TrackOfTracks] = "{0} von {1}";
+            allStrings[(int)RCPStringsEnum.Genre] = "Genre";
             // Singular and plural are the same German word, so both slots take identical text.
-            allStrings[(int)RCPStringsEnum.RCPGenreS] = "Genre";
-            allStrings[(int)RCPStringsEnum.RCPArtist] = "Interpret";
-            allStrings[(int)RCPStringsEnum.RCPArtistS] = "Interpreten";
-            allStrings[(int)RCPStringsEnum.RCPComposer] = "Komponist";
-            allStrings[(int)RCPStringsEnum.RCPComposerShort] = "Komp.";
-            allStrings[(int)RCPStringsEnum.RCPComposerS] = "Komponisten";
-            allStrings[(int)RCPStringsEnum.RCPAlbum] = "Album";
-            allStrings[(int)RCPStringsEnum.RCPAlbumS] = "Alben";
-            allStrings[(int)RCPStringsEnum.RCPCountry] = "Land";
-            allStrings[(int)RCPStringsEnum.RCPCountryS] = "Länder";
-            allStrings[(int)RCPStringsEnum.RCPLanguage] = "Sprache";
-            allStrings[(int)RCPStringsEnum.RCPLanguageS] = "Sprachen";
-            allStrings[(int)RCPStringsEnum.RCPFavorite] = "Favorit";
-            allStrings[(int)RCPStringsEnum.RCPFavoriteS] = "Favoriten";
-            allStrings[(int)RCPStringsEnum.RCPTopstation] = "Top Station";
-            allStrings[(int)RCPStringsEnum.RCPTopstationS] = "Top Stationen";
+            allStrings[(int)RCPStringsEnum.Genres] = "Genre";
+            allStrings[(int)RCPStringsEnum.Artist] = "Interpret";
+            allStrings[(int)RCPStringsEnum.Artists] = "Interpreten";
+            allStrings[(int)RCPStringsEnum.Composer] = "Komponist";
+            allStrings[(int)RCPStringsEnum.ComposerShort] = "Komp.";
+            allStrings[(int)RCPStringsEnum.Composers] = "Komponisten";
+            allStrings[(int)RCPStringsEnum.Album] = "Album";
+            allStrings[(int)RCPStringsEnum.Albums] = "Alben";
+            allStrings[(int)RCPStringsEnum.Location] = "Land";
+            allStrings[(int)RCPStringsEnum.Locations] = "Länder";
+            allStrings[(int)RCPStringsEnum.MediaLanguage] = "Sprache";
+            allStrings[(int)RCPStringsEnum.MediaLanguages] = "Sprachen";
+            allStrings[(int)RCPStringsEnum.Favorite] = "Favorit";
+            allStrings[(int)RCPStringsEnum.Favorites] = "Favoriten";
+            allStrings[(int)RCPStringsEnum.TopStation] = "Top Station";
+            allStrings[(int)RCPStringsEnum.TopStations] = "Top Stationen";
             // Several "of" patterns share the same two-argument shape and differ only in the
             // German preposition; arguments 5 and 20 give "5 auf 20", "5 von 20", "5 aus 20" or "5
             // in 20".
-            allStrings[(int)RCPStringsEnum.RCPNrInTotal] = "{0} auf {1}";
-            allStrings[(int)RCPStringsEnum.RCPForXXOfYY] = "{0} von {1}";
-            allStrings[(int)RCPStringsEnum.RCPForXXFromYY] = "{0} von {1}";
-            allStrings[(int)RCPStringsEnum.RCPForXXOutOfYY] = "{0} aus {1}";
-            allStrings[(int)RCPStringsEnum.RCPForXXOfYYShort] = "{0} aus {1}";
-            allStrings[(int)RCPStringsEnum.RCPForXXInYY] = "{0} in {1}";
-            allStrings[(int)RCPStringsEnum.RCPFavoriteBigS] = "Favoriten";
-            allStrings[(int)RCPStringsEnum.RCPTopStationBigS] = "Top Stationen";
+            allStrings[(int)RCPStringsEnum.ByAlbum] = "{0} auf {1}";
+            allStrings[(int)RCPStringsEnum.ByArtist] = "{0} von {1}";
+            allStrings[(int)RCPStringsEnum.ByComposer] = "{0} von {1}";
+            allStrings[(int)RCPStringsEnum.ByGenre] = "{0} aus {1}";
+            allStrings[(int)RCPStringsEnum.ByLocation] = "{0} aus {1}";
+            allStrings[(int)RCPStringsEnum.ByMediaLanguage] = "{0} in {1}";
+            allStrings[(int)RCPStringsEnum.ByFavorites] = "Favoriten";
+            allStrings[(int)RCPStringsEnum.ByTopStations] = "Top Stationen";
         }
     }
 }
